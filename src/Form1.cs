@@ -169,10 +169,10 @@ namespace SC2_Colorizer
         }
 
         /// <summary>
-        /// Returns exactly segs colors. Each channel moves by a step computed with integer
-        /// division, and the step is taken before multiplying. The first entry is already one step
-        /// past firstColor. Example: R from 0 to 255 with segs 4 gives step 63 and values 63, 126,
-        /// 189, 252, so the last entry only reaches secondColor when the difference divides evenly.
+        /// Returns exactly segs colors. Each channel moves by its difference times (j + 1), divided
+        /// by segs with integer division after multiplying. The first entry is already one step
+        /// past firstColor, and the last entry is secondColor. Example: R from 0 to 255 with segs 4
+        /// gives 63, 127, 191, 255.
         /// With segs 0 the loop never runs and nothing is divided, so an empty list comes back.
         /// </summary>
         private List<Color> Gradient(Color firstColor, Color secondColor, int segs)
@@ -180,10 +180,10 @@ namespace SC2_Colorizer
             List<Color> finalColors = new List<Color>();
             for (int j = 0; j < segs; j++)
             {
-                // Each channel stays between its two endpoints, because the step times (j + 1)
-                // never passes the full difference. That keeps FromArgb within 0 to 255. Alpha is
+                // Each channel stays between its two endpoints, because (j + 1) never passes
+                // segs. That keeps FromArgb within 0 to 255. Alpha is
                 // always 255.
-                finalColors.Add(Color.FromArgb(firstColor.R + ((secondColor.R - firstColor.R) / segs)*(j + 1), firstColor.G + ((secondColor.G - firstColor.G) / segs) * (j + 1), firstColor.B + ((secondColor.B - firstColor.B) / segs) * (j + 1)));
+                finalColors.Add(Color.FromArgb(firstColor.R + (secondColor.R - firstColor.R) * (j + 1) / segs, firstColor.G + (secondColor.G - firstColor.G) * (j + 1) / segs, firstColor.B + (secondColor.B - firstColor.B) * (j + 1) / segs));
             }
             return finalColors;
         }

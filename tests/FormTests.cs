@@ -96,10 +96,10 @@ namespace SC2_Colorizer.Tests
             Dialog("button1", MouseButtons.Left, Color.FromArgb(0, 0, 0), true);
             Dialog("button2", MouseButtons.Left, Color.FromArgb(255, 0, 0), true);
 
-            // Step 255 / 4 = 63: 3f, 7e, (bd for the space), fc.
-            Assert.Equal("<c val=\\\"3f0000\\\">a</c><c val=\\\"7e0000\\\">b</c> <c val=\\\"fc0000\\\">c</c>", Generate("ab c"));
+            // 255 * (j + 1) / 4: 3f, 7f, (bf for the space), ff, so the last character is colour 2.
+            Assert.Equal("<c val=\\\"3f0000\\\">a</c><c val=\\\"7f0000\\\">b</c> <c val=\\\"ff0000\\\">c</c>", Generate("ab c"));
             Assert.Equal("ab c", Control<RichTextBox>("richTextBox1").Text);
-            Assert.Contains(@"{\colortbl \red63\green0\blue0;\red126\green0\blue0;\red252\green0\blue0;}", Preview());
+            Assert.Contains(@"{\colortbl \red63\green0\blue0;\red127\green0\blue0;\red255\green0\blue0;}", Preview());
             Assert.Contains(@"\fs24 a\cf1 b \cf2 c\par", Preview());
         }
 
@@ -110,9 +110,9 @@ namespace SC2_Colorizer.Tests
             Dialog("button2", MouseButtons.Left, Color.FromArgb(255, 0, 0), true);
             Dialog("button4", MouseButtons.Left, Color.FromArgb(255, 0, 255), true);
 
-            // 7 characters: 3 towards colour 2 (step 85), 4 towards colour 3 (step 63).
+            // 7 characters: 3 towards colour 2 (step 85), 4 towards colour 3 (3f, 7f, bf, ff).
             Assert.Equal("<c val=\\\"550000\\\">a</c><c val=\\\"aa0000\\\">b</c><c val=\\\"ff0000\\\">c</c>"
-                + "<c val=\\\"ff003f\\\">d</c><c val=\\\"ff007e\\\">e</c><c val=\\\"ff00bd\\\">f</c><c val=\\\"ff00fc\\\">g</c>",
+                + "<c val=\\\"ff003f\\\">d</c><c val=\\\"ff007f\\\">e</c><c val=\\\"ff00bf\\\">f</c><c val=\\\"ff00ff\\\">g</c>",
                 Generate("abcdefg"));
             Assert.Equal("<c val=\\\"ff00ff\\\">x</c>", Generate("x"));
         }
