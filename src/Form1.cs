@@ -621,57 +621,50 @@ namespace SC2_Colorizer
             }
         }
 
-        /// <summary>
-        /// This handler sets 255, 255, 255, while its menu item swatch is 225, 225, 225, so the
-        /// swatch and the applied color differ.
-        /// </summary>
         private void colorStandardButtonHotkeyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             switch (menuButton)
             {
                 case "Color 1":
-                    color1 = Color.FromArgb(255, 255, 255);
-                    button1.BackColor = Color.FromArgb(255, 255, 255);
+                    color1 = Color.FromArgb(225, 225, 225);
+                    button1.BackColor = Color.FromArgb(225, 225, 225);
                     color1Set = true;
                     menuButton = "";
                     break;
                 case "Color 2":
-                    color2 = Color.FromArgb(255, 255, 255);
-                    button2.BackColor = Color.FromArgb(255, 255, 255);
+                    color2 = Color.FromArgb(225, 225, 225);
+                    button2.BackColor = Color.FromArgb(225, 225, 225);
                     color2Set = true;
                     menuButton = "";
                     break;
                 case "Color 3":
-                    color3 = Color.FromArgb(255, 255, 255);
-                    button4.BackColor = Color.FromArgb(255, 255, 255);
+                    color3 = Color.FromArgb(225, 225, 225);
+                    button4.BackColor = Color.FromArgb(225, 225, 225);
                     color3Set = true;
                     menuButton = "";
                     break;
             }
         }
 
-        /// <summary>
-        /// Also sets 255, 255, 255, while its swatch is 225, 225, 225.
-        /// </summary>
         private void colorStandardButtonHighlightToolStripMenuItem_Click(object sender, EventArgs e)
         {
             switch (menuButton)
             {
                 case "Color 1":
-                    color1 = Color.FromArgb(255, 255, 255);
-                    button1.BackColor = Color.FromArgb(255, 255, 255);
+                    color1 = Color.FromArgb(225, 225, 225);
+                    button1.BackColor = Color.FromArgb(225, 225, 225);
                     color1Set = true;
                     menuButton = "";
                     break;
                 case "Color 2":
-                    color2 = Color.FromArgb(255, 255, 255);
-                    button2.BackColor = Color.FromArgb(255, 255, 255);
+                    color2 = Color.FromArgb(225, 225, 225);
+                    button2.BackColor = Color.FromArgb(225, 225, 225);
                     color2Set = true;
                     menuButton = "";
                     break;
                 case "Color 3":
-                    color3 = Color.FromArgb(255, 255, 255);
-                    button4.BackColor = Color.FromArgb(255, 255, 255);
+                    color3 = Color.FromArgb(225, 225, 225);
+                    button4.BackColor = Color.FromArgb(225, 225, 225);
                     color3Set = true;
                     menuButton = "";
                     break;

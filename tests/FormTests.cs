@@ -64,6 +64,16 @@ namespace SC2_Colorizer.Tests
             Menu("button1", "colorZergLabelToolStripMenuItem");
             Menu("button2", "colorZergLabelToolStripMenuItem");
             Assert.Equal("<c val=\\\"9bffbe\\\">x</c>", Generate("x"));
+
+            // Each preset gives the slot the colour its swatch shows in the menu.
+            foreach (ToolStripMenuItem group in Control<ToolStripMenuItem>("colorConstantsToolStripMenuItem").DropDownItems)
+            {
+                foreach (ToolStripMenuItem preset in group.DropDownItems)
+                {
+                    Menu("button1", preset.Name);
+                    Assert.Equal(preset.BackColor.ToArgb(), Control<Button>("button1").BackColor.ToArgb());
+                }
+            }
         }
 
         [Fact]
