@@ -49,13 +49,12 @@ namespace SC2_Colorizer
                     OutputText(Gradient(color1, color2, textLength), textLength, text);
                 else if(color1Set == true && color2Set == true && color3Set == true)
                 {
-                    // Integer division already truncates, so Math.Floor changes nothing. For 7
-                    // characters, color2Pos is 3: three colors run from color1 to color2, and four
-                    // run from color2 to color3. For 1 character, color2Pos is 0, the first
-                    // gradient is empty, and the single character gets color3.
-                    int color2Pos = (int)Math.Floor((Double)(textLength / 2));
-                    List<Color> gradient = new List<Color>();
-                    gradient = Gradient(color1, color2, color2Pos);
+                    // Integer division truncates. For 7 characters, color2Pos is 3: three colors
+                    // run from color1 to color2, and four run from color2 to color3. For 1
+                    // character, color2Pos is 0, the first gradient is empty, and the single
+                    // character gets color3.
+                    int color2Pos = textLength / 2;
+                    List<Color> gradient = Gradient(color1, color2, color2Pos);
                     // The two parts add up to exactly textLength colors. OutputText depends on
                     // this, because it takes one character per color.
                     gradient.AddRange(Gradient(color2, color3, textLength - color2Pos));
