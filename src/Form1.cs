@@ -180,8 +180,7 @@ namespace SC2_Colorizer
             for (int j = 0; j < segs; j++)
             {
                 // Each channel stays between its two endpoints, because (j + 1) never passes
-                // segs. That keeps FromArgb within 0 to 255. Alpha is
-                // always 255.
+                // segs. That keeps FromArgb within 0 to 255. Alpha is always 255.
                 finalColors.Add(Color.FromArgb(firstColor.R + (secondColor.R - firstColor.R) * (j + 1) / segs, firstColor.G + (secondColor.G - firstColor.G) * (j + 1) / segs, firstColor.B + (secondColor.B - firstColor.B) * (j + 1) / segs));
             }
             return finalColors;
